@@ -1,0 +1,4 @@
+namespace AET.Unity.SimplSharp
+{
+    public delegate void SetShortOutputDelegate(short value);
+}

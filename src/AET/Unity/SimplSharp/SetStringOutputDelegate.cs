@@ -1,0 +1,6 @@
+using Crestron.SimplSharp;
+
+namespace AET.Unity.SimplSharp
+{
+    public delegate void SetStringOutputDelegate(SimplSharpString value);
+}

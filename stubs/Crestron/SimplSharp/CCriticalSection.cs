@@ -1,0 +1,7 @@
+// Stand-in for the Crestron SIMPL+ runtime (the host that loads the module): only what the module and its driver call.
+namespace Crestron.SimplSharp
+{
+    public class CCriticalSection
+    {
+    }
+}
