@@ -54,9 +54,9 @@ namespace Zigen.Sw41PlusMkIII.Tests
         }
 
         [Theory]
-        [InlineData("VIDEO_OUT", 5, "GetActiveSource", "source", "0")]
-        [InlineData("BAND115", 121, "GetAudioSettings", "band115", "0")]
-        public void RefusedValue_ChangesNoOutputAndReachesTheConsole(string input, int value, string request, string field, string held)
+        [InlineData("VIDEO_OUT", 5, "GetActiveSource", "source")]
+        [InlineData("BAND115", 121, "GetAudioSettings", "band115")]
+        public void RefusedValue_ChangesNoOutputAndReachesTheConsole(string input, int value, string request, string field)
         {
             using var rig = new Rig();
             rig.Module.Push("INIT");
@@ -65,7 +65,7 @@ namespace Zigen.Sw41PlusMkIII.Tests
             rig.Module.Set(input, value);
 
             Assert.Empty(rig.Outputs);
-            Assert.Equal(held, rig.Device(request)[field].ToJsonString());
+            Assert.Equal(0, (double)rig.Device(request)[field]);
             Assert.Contains("refused: 400", rig.ConsoleText.ToString());
         }
 
