@@ -11,13 +11,6 @@ namespace Zigen.Sw41PlusMkIII.Tests
         private static readonly string[] Presets = { "PRESET_FLAT", "PRESET_ROCK", "PRESET_CLASSICAL", "PRESET_DANCE", "PRESET_ACOUSTIC" };
         private static readonly int[] CutFrequencies = { 80, 100, 125, 150, 175, 200, 225 };
 
-        private static Rig Initialized()
-        {
-            var rig = new Rig();
-            rig.Module.Push("INIT");
-            return rig;
-        }
-
         private static void AssertOneHigh(Rig rig, string high, string[] all)
         {
             Assert.All(all, name => Assert.Equal(name == high ? "1" : "0", rig.Outputs[name + "_F"]));
@@ -46,7 +39,7 @@ namespace Zigen.Sw41PlusMkIII.Tests
         [Fact]
         public void Poll_ShowsAChangeMadeOnTheDeviceByAnotherController()
         {
-            using var rig = Initialized();
+            using var rig = Rig.Initialized();
             rig.ChangeOnDevice("SetAudioSettings", "{\"mute\": true, \"treble\": -6}");
             rig.ChangeOnDevice("SetActiveSource", "{\"source\": 3}");
 
@@ -60,7 +53,7 @@ namespace Zigen.Sw41PlusMkIII.Tests
         [Fact]
         public void Debug_TracesEachRequestAndAnswerWhileHigh()
         {
-            using var rig = Initialized();
+            using var rig = Rig.Initialized();
 
             rig.Module.Set("DEBUG", 1);
             rig.Module.Push("MUTE_ON");
@@ -77,7 +70,7 @@ namespace Zigen.Sw41PlusMkIII.Tests
         [Fact]
         public void VideoOut_ChoosesTheActiveSource()
         {
-            using var rig = Initialized();
+            using var rig = Rig.Initialized();
 
             rig.Module.Set("VIDEO_OUT", 3);
 
@@ -88,7 +81,7 @@ namespace Zigen.Sw41PlusMkIII.Tests
         [Fact]
         public void ArcAndLocalAudio_ChooseTheAudioInput()
         {
-            using var rig = Initialized();
+            using var rig = Rig.Initialized();
 
             rig.Module.Push("ARC_AUDIO");
             string afterArc = (string)rig.Device("GetAudioSettings")["audioSelect"];
@@ -103,7 +96,7 @@ namespace Zigen.Sw41PlusMkIII.Tests
         [Fact]
         public void Mute_FollowsTheLevelAndTheOnOffPushes()
         {
-            using var rig = Initialized();
+            using var rig = Rig.Initialized();
 
             rig.Module.Set("MUTE", 1);
             Assert.True((bool)rig.Device("GetAudioSettings")["mute"]);
@@ -119,7 +112,7 @@ namespace Zigen.Sw41PlusMkIII.Tests
         [Fact]
         public void Volume_SetsTheDeviceVolume()
         {
-            using var rig = Initialized();
+            using var rig = Rig.Initialized();
 
             rig.Module.Set("VOLUME", 13107);
             Thread.Sleep(300);
@@ -132,7 +125,7 @@ namespace Zigen.Sw41PlusMkIII.Tests
         [Fact]
         public void TuneMode_SetsTheDeviceTuneMode()
         {
-            using var rig = Initialized();
+            using var rig = Rig.Initialized();
 
             rig.Module.Push("TUNE_MODE_TONE_CONTROL");
 
@@ -143,7 +136,7 @@ namespace Zigen.Sw41PlusMkIII.Tests
         [Fact]
         public void Preset_SetsTheDevicePreset()
         {
-            using var rig = Initialized();
+            using var rig = Rig.Initialized();
 
             rig.Module.Push("PRESET_ACOUSTIC");
 
@@ -154,7 +147,7 @@ namespace Zigen.Sw41PlusMkIII.Tests
         [Fact]
         public void EqualizerBands_SetEachBandInDb()
         {
-            using var rig = Initialized();
+            using var rig = Rig.Initialized();
             string[] bands = { "BAND115", "BAND330", "BAND990", "BAND3000", "BAND9900" };
 
             for (int i = 0; i < bands.Length; i++)
@@ -174,7 +167,7 @@ namespace Zigen.Sw41PlusMkIII.Tests
         [Fact]
         public void BassAndTreble_SetTheToneControlsInDb()
         {
-            using var rig = Initialized();
+            using var rig = Rig.Initialized();
 
             rig.Module.Set("BASS", 25);
             rig.Module.Set("TREBLE", -7);
@@ -188,7 +181,7 @@ namespace Zigen.Sw41PlusMkIII.Tests
         [Fact]
         public void Surround_SetsTheSurroundAndItsLevel()
         {
-            using var rig = Initialized();
+            using var rig = Rig.Initialized();
 
             rig.Module.Set("SURROUND", 1);
             rig.Module.Set("SURROUND_LEVEL", 6554);
@@ -206,7 +199,7 @@ namespace Zigen.Sw41PlusMkIII.Tests
         [Fact]
         public void BassEnhancement_SetsTheBassEnhancementAndItsLevel()
         {
-            using var rig = Initialized();
+            using var rig = Rig.Initialized();
 
             rig.Module.Set("BASS_ENHANCEMENT", 1);
             rig.Module.Set("BASS_LEVEL", 45875);
@@ -224,7 +217,7 @@ namespace Zigen.Sw41PlusMkIII.Tests
         [Fact]
         public void HighPass_SetsTheHighPassFilter()
         {
-            using var rig = Initialized();
+            using var rig = Rig.Initialized();
 
             rig.Module.Set("HIGH_PASS", 1);
             Assert.Equal("1", rig.Outputs["HIGH_PASS_F"]);
@@ -239,7 +232,7 @@ namespace Zigen.Sw41PlusMkIII.Tests
         [Fact]
         public void BassCutFreq_SetsEachCutOffFrequency()
         {
-            using var rig = Initialized();
+            using var rig = Rig.Initialized();
             string[] all = CutFrequencies.Select(hz => "BASS_CUT_FREQ" + hz).ToArray();
 
             foreach (int hz in CutFrequencies.Reverse())

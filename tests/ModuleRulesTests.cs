@@ -12,8 +12,7 @@ namespace Zigen.Sw41PlusMkIII.Tests
         [InlineData("HIGH_PASS", "highPass")]
         public void Toggle_TurnsTheLastKnownStateToItsOpposite(string input, string field)
         {
-            using var rig = new Rig();
-            rig.Module.Push("INIT");
+            using var rig = Rig.Initialized();
 
             rig.Module.Push(input + "_TOGGLE");
             Assert.True((bool)rig.Device("GetAudioSettings")[field]);
@@ -32,8 +31,7 @@ namespace Zigen.Sw41PlusMkIII.Tests
         [Fact]
         public void Scaling_MapsBothEndsOfTheAnalogAndDbRanges()
         {
-            using var rig = new Rig();
-            rig.Module.Push("INIT");
+            using var rig = Rig.Initialized();
 
             rig.Module.Set("VOLUME", 65535);
             Assert.Equal(100, (int)rig.Device("GetAudioSettings")["volume"]);
@@ -58,8 +56,7 @@ namespace Zigen.Sw41PlusMkIII.Tests
         [InlineData("BAND115", 121, "GetAudioSettings", "band115")]
         public void RefusedValue_ChangesNoOutputAndReachesTheConsole(string input, int value, string request, string field)
         {
-            using var rig = new Rig();
-            rig.Module.Push("INIT");
+            using var rig = Rig.Initialized();
             rig.Outputs.Clear();
 
             rig.Module.Set(input, value);

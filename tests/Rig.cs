@@ -40,6 +40,14 @@ namespace Zigen.Sw41PlusMkIII.Tests
 
         public string Address { get; }
 
+        // A rig whose module has been through INIT.
+        public static Rig Initialized()
+        {
+            var rig = new Rig();
+            rig.Module.Push("INIT");
+            return rig;
+        }
+
         public ModuleHost Module { get; }
 
         // The last value written to each output, by SIMPL name.
