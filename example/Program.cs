@@ -13,7 +13,14 @@ while ((line = Console.ReadLine()) != null)
         continue;
     }
 
-    bool known = words.Length == 1 ? host.Push(words[0]) : host.Set(words[0], int.Parse(words[1]));
+    int value = 0;
+    if (words.Length > 1 && !int.TryParse(words[1], out value))
+    {
+        Console.WriteLine($"{words[1]} is not a whole number");
+        continue;
+    }
+
+    bool known = words.Length == 1 ? host.Push(words[0]) : host.Set(words[0], value);
     if (!known)
     {
         Console.WriteLine($"no input named {words[0]}");
